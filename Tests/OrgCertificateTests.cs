@@ -236,9 +236,10 @@ namespace Tests
         [Test]
         public void UpgradeReplacesTheDatabase()
         {
+            string keyPath = DBHelperOleDb.DBPath;
             MakeDatabase("upgrade", "12000000");
             string upgradeFile = DBHelperOleDb.DBFile;
-            DBHelperOleDb.DBPath = Path.Combine(Dir, "db") + Path.DirectorySeparatorChar;
+            DBHelperOleDb.DBPath = keyPath;
             List<string> messages = Answering(() => new frmUpgrade().Upgrade(upgradeFile));
             Assert.AreEqual("升级完成！", messages.Single());
             Assert.AreEqual("单位12000000", OrgRecord.Load("12000000").Local.L_NAME);
