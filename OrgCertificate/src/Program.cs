@@ -50,11 +50,11 @@ namespace OrgCertificate
 
                 #region 检查key
 
-                EliteE astaEkey = new EliteE();
+                EliteE ukey = new EliteE();
                 // An empty drive name means no key was found; startup stops here without touching
                 // the key further.
-                string aaa = astaEkey.QueryDriveName();
-                if (aaa.Equals(string.Empty))
+                string driveName = ukey.QueryDriveName();
+                if (driveName.Equals(string.Empty))
                 {
                     Global.Ukeypf = "";
                     MessageBoxShow.Info("请插入Key！");
@@ -62,7 +62,7 @@ namespace OrgCertificate
                 }
                 else
                 {
-                    Global.Ukeypf = aaa;
+                    Global.Ukeypf = driveName;
                 }
                 #endregion
 
@@ -71,11 +71,11 @@ namespace OrgCertificate
                 // isCheck is the inverse of IsChooseJgsycode for the current key code.
                 if(new CommonCtrl.CheckJgsycode().IsChooseJgsycode(Global.KeyCode))
                 {
-                    Global.isCheck = false; ;
+                    Global.isCheck = false;
                 }
                 else
                 {
-                    Global.isCheck = true; ;
+                    Global.isCheck = true;
                 }
               
                 #endregion
@@ -124,7 +124,7 @@ namespace OrgCertificate
                 // from InitUniKey aborts startup.
                 new CommonCtrl.CheckJgsycode().DestroyKey();
                 LogAccess.Log("key初始化！");
-                if (astaEkey.InitUniKey() != 0)
+                if (ukey.InitUniKey() != 0)
                 {
                     LogAccess.Log("key初始化失败！");
                     MessageBoxShow.Info("Ukey初始化失败！");
@@ -135,19 +135,18 @@ namespace OrgCertificate
 
                 #region 增加本地数据读取映射
 
-                string path = AppDomain.CurrentDomain.BaseDirectory.ToString();
+                string path = AppDomain.CurrentDomain.BaseDirectory;
                 DirectoryInfo di = Directory.CreateDirectory(path);
-                string root = path;
                 // When the application runs from a drive root, the database lives under a
                 // subfolder of that root. Otherwise it is read from the root of the key's drive,
                 // using the drive name found above.
-                if (di.Root.Name == root)
+                if (di.Root.Name == path)
                 {
-                    DBHelperOleDb.DBPath = root + "%path%\\";
+                    DBHelperOleDb.DBPath = path + "%path%\\";
                 }
                 else
                 {
-                    DBHelperOleDb.DBPath = aaa + ":\\";
+                    DBHelperOleDb.DBPath = driveName + ":\\";
                 }
                 #endregion
 
@@ -175,9 +174,9 @@ namespace OrgCertificate
             {
                 MessageBoxShow.Info("电子编制证程序启动错误!");
                 LogAccess.Log("电子编制证程序启动Main函数错误:" + ex.Message);
-                EliteE astaEkey = new EliteE();
+                EliteE ukey = new EliteE();
                 // A non-empty return from ExitUkey is treated as a failed logout.
-                if (astaEkey.ExitUkey() != "")
+                if (ukey.ExitUkey() != "")
                 {
                     MessageBox.Show("登出Ukey失败！");
                 }
